@@ -1,0 +1,7 @@
+namespace ToDoProtoType.Models
+{
+    public class ToDoModel
+    {
+        public string AppName { get; set; }
+    }
+}
