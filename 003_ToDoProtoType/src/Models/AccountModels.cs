@@ -1,8 +1,10 @@
 namespace ToDoProtoType.Models
 {
+    using System;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
     using System.Web.Mvc;
+    using System.Web.Security;
 
     [PropertiesMustMatch("NewPassword", "ConfirmPassword", ErrorMessage = "The new password and confirmation password do not match.")]
     public class ChangePasswordModel
@@ -61,5 +63,46 @@ namespace ToDoProtoType.Models
         [DataType(DataType.Password)]
         [DisplayName("Confirm password")]
         public string ConfirmPassword { get; set; }
+    }
+
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true, Inherited = true)]
+    public sealed class PropertiesMustMatchAttribute : ValidationAttribute
+    {
+        public PropertiesMustMatchAttribute(string originalProperty, string confirmProperty)
+        {
+            OriginalProperty = originalProperty;
+            ConfirmProperty = confirmProperty;
+        }
+
+        public string OriginalProperty { get; private set; }
+        public string ConfirmProperty { get; private set; }
+
+        public override object TypeId
+        {
+            get { return this; }
+        }
+
+        public override bool IsValid(object value)
+        {
+            PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(value);
+            return Equals(properties.Find(OriginalProperty, true).GetValue(value), properties.Find(ConfirmProperty, true).GetValue(value));
+        }
+    }
+
+    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property, AllowMultiple = false, Inherited = true)]
+    public sealed class ValidatePasswordLengthAttribute : ValidationAttribute
+    {
+        private readonly int minCharacters = Membership.Provider.MinRequiredPasswordLength;
+
+        public override string FormatErrorMessage(string name)
+        {
+            return String.Format("'{0}' must be at least {1} characters long.", name, minCharacters);
+        }
+
+        public override bool IsValid(object value)
+        {
+            string password = value as string;
+            return password != null && password.Length >= minCharacters;
+        }
     }
 }
