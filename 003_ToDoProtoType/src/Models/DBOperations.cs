@@ -21,8 +21,7 @@ namespace ToDoProtoType.Models
 		{
 			try
 			{
-                string dbpath = System.Web.HttpContext.Current.Server.MapPath(@"~\App_Data\" + dbname);
-                string connectStr = "Data Source=.\\sqlexpress;User Instance=True;AttachDbFilename=" + dbpath + ";Integrated Security=True";			
+                string connectStr = System.Configuration.ConfigurationManager.ConnectionStrings["ToDoApplicationsConnectionString"].ConnectionString;
 				return new ToDoDatabase(connectStr);			
 			}
 			catch (Exception ex)
