@@ -13,7 +13,7 @@ namespace ToDoProtoType.Models
         public List<string> getTemplateList()
         {
             List<string> templates = new List<string>();
-            string path3 = System.Web.HttpContext.Current.Server.MapPath(@"~\App_Data");
+            string path3 = System.Web.HttpContext.Current.Server.MapPath("~/App_Data");
             DirectoryInfo dir = new DirectoryInfo(path3);
             FileInfo[] files = dir.GetFiles("*.xml");
             foreach (FileInfo file in files)
@@ -31,7 +31,7 @@ namespace ToDoProtoType.Models
         private List<string> getColumnNames(string AppName)
         {
             List<string> columnNames=new List<string>();
-            string path3 = combineWithinBase(System.Web.HttpContext.Current.Server.MapPath(@"~\App_Data"), AppName + ".xml");
+            string path3 = combineWithinBase(System.Web.HttpContext.Current.Server.MapPath("~/App_Data"), AppName + ".xml");
             XDocument xmldoc = XDocument.Load(@path3);
             var rows = from chr in xmldoc.Elements("todo").Descendants() select chr;
             foreach (var row in rows)
@@ -49,7 +49,7 @@ namespace ToDoProtoType.Models
             createAppDBML(AppName);
         }
         private void createAppController( string AppName ){
-            string empPath = System.Web.HttpContext.Current.Server.MapPath(@"~\Controllers\");
+            string empPath = System.Web.HttpContext.Current.Server.MapPath("~/Controllers/");
 			string filename=Path.Combine(empPath,"TemplateController.cs");
 			string tempfilename=empPath+"TempController.cs";
 			string controllername=combineWithinBase(empPath, AppName+"Controller.cs");
@@ -82,7 +82,7 @@ namespace ToDoProtoType.Models
         }
         private void createAppViews(String AppName)
         {
-            string empPath = System.Web.HttpContext.Current.Server.MapPath(@"~\Views\");
+            string empPath = System.Web.HttpContext.Current.Server.MapPath("~/Views/");
             string newEmpPath = combineWithinBase(empPath, AppName).TrimEnd(Path.DirectorySeparatorChar) + @"\";
             if (!System.IO.Directory.Exists(newEmpPath))
             {
@@ -201,7 +201,7 @@ namespace ToDoProtoType.Models
         }
         private void createAppDBML(string AppName)
         {
-            string empPath = System.Web.HttpContext.Current.Server.MapPath(@"~\Models\");
+            string empPath = System.Web.HttpContext.Current.Server.MapPath("~/Models/");
             string filename = Path.Combine(empPath, "Template.dbml");
             string tempfilename = Path.Combine(empPath, "Temp.dbml");
             string dbmlpath = combineWithinBase(empPath, AppName + ".dbml");
