@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using ToDoProtoType.Models;
@@ -37,6 +38,13 @@ namespace ToDoProtoType.Controllers
         {
             try
             {
+                ToDoProtoType.Models.BugTrackerDataContext context = new ToDoProtoType.Models.BugTrackerDataContext();
+                ToDoProtoType.Models.BugTracker record = new ToDoProtoType.Models.BugTracker();
+                UpdateModel(record, collection);
+                record.id = (context.BugTrackers.Max(r => (int?)r.id) ?? 0) + 1;
+                record.last_Updated = DateTime.Now;
+                context.BugTrackers.InsertOnSubmit(record);
+                context.SubmitChanges();
                 return RedirectToAction("Index");
             }
             catch

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using ToDoProtoType.Models;
@@ -37,6 +38,13 @@ namespace ToDoProtoType.Controllers
         {
             try
             {
+                Models.GroceryShoppingDataContext context = new Models.GroceryShoppingDataContext();
+                Models.GroceryShopping record = new Models.GroceryShopping();
+                UpdateModel(record, collection);
+                record.id = (context.GroceryShoppings.Max(r => (int?)r.id) ?? 0) + 1;
+                record.last_Updated = DateTime.Now;
+                context.GroceryShoppings.InsertOnSubmit(record);
+                context.SubmitChanges();
                 return RedirectToAction("Index");
             }
             catch

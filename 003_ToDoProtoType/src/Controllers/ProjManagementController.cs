@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using ToDoProtoType.Models;
@@ -37,6 +38,13 @@ namespace ToDoProtoType.Controllers
         {
             try
             {
+                ToDoProtoType.Models.ProjManagementDataContext context = new ToDoProtoType.Models.ProjManagementDataContext();
+                ToDoProtoType.Models.ProjManagement record = new ToDoProtoType.Models.ProjManagement();
+                UpdateModel(record, collection);
+                record.id = (context.ProjManagements.Max(r => (int?)r.id) ?? 0) + 1;
+                record.last_Updated = DateTime.Now;
+                context.ProjManagements.InsertOnSubmit(record);
+                context.SubmitChanges();
                 return RedirectToAction("Index");
             }
             catch
