@@ -122,6 +122,5 @@ namespace System.Data.SqlServerCe
         public override int GetInt32(int ordinal) { return inner.GetInt32(ordinal); }
         public override long GetInt64(int ordinal) { return inner.GetInt64(ordinal); }
         public override string GetString(int ordinal) { return inner.GetString(ordinal); }
-        protected override void Dispose(bool disposing) { if (disposing) inner.Dispose(); base.Dispose(disposing); }
     }
 }

@@ -65,27 +65,22 @@ namespace ToDoProtoType.Models
         public string ConfirmPassword { get; set; }
     }
 
-    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true, Inherited = true)]
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = true)]
     public sealed class PropertiesMustMatchAttribute : ValidationAttribute
     {
+        private readonly string originalProperty;
+        private readonly string confirmProperty;
+
         public PropertiesMustMatchAttribute(string originalProperty, string confirmProperty)
         {
-            OriginalProperty = originalProperty;
-            ConfirmProperty = confirmProperty;
-        }
-
-        public string OriginalProperty { get; private set; }
-        public string ConfirmProperty { get; private set; }
-
-        public override object TypeId
-        {
-            get { return this; }
+            this.originalProperty = originalProperty;
+            this.confirmProperty = confirmProperty;
         }
 
         public override bool IsValid(object value)
         {
             PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(value);
-            return Equals(properties.Find(OriginalProperty, true).GetValue(value), properties.Find(ConfirmProperty, true).GetValue(value));
+            return Equals(properties.Find(originalProperty, true).GetValue(value), properties.Find(confirmProperty, true).GetValue(value));
         }
     }
 
