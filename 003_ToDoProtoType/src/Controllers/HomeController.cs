@@ -28,6 +28,7 @@ namespace ToDoProtoType.Controllers
             }
             catch
             {
+                ModelState.AddModelError("AppName", "The application could not be created.");
                 return Index();
             }
         }

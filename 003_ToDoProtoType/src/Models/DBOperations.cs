@@ -44,6 +44,7 @@ namespace ToDoProtoType.Models
 			catch (Exception ex)
 			{
 				Console.Write("\n\n  {0}\n\n", ex.Message);
+				return false;
 			}
 			return true;
 		}
@@ -67,12 +68,18 @@ namespace ToDoProtoType.Models
                                       + columnStr +
                                       "last_Updated datetime)";
 				
-				store.createTable(createStatement);
+				if (!store.createTable(createStatement))
+					throw new InvalidOperationException("The table " + AppName + "s could not be created.");
 				
 			}
 			catch (Exception ex)
 			{
                 Console.Write("\n\n  You have to run Visual Studio in Administrator mode for this program.\n\n  {0}\n\n", ex.Message);
+                throw;
+			}
+			finally
+			{
+				if (store != null) store.Dispose();
 			}
 				
         }

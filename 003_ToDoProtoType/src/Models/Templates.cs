@@ -60,25 +60,25 @@ namespace ToDoProtoType.Models
         }
         private void addCodeForIndex(string sourceFile, string destFile, string AppName)
         {
-            StreamReader reader = new StreamReader(sourceFile);
-            StreamWriter writer = new StreamWriter(destFile);
-            while (true)
+            using (StreamReader reader = new StreamReader(sourceFile))
+            using (StreamWriter writer = new StreamWriter(destFile))
             {
-                string str = reader.ReadLine();
-                if (str == null) { break;}
-                if (str.IndexOf("View(\"Index\")") == -1)
+                while (true)
                 {
-                    writer.WriteLine(str);
-                }
-                else
-                {
-                    string s="\t\tModels."+AppName+"DataContext context = new Models."+AppName+"DataContext();\n" +
-                             "\t\treturn View(context."+AppName+"s);";
-                    writer.WriteLine(s);
+                    string str = reader.ReadLine();
+                    if (str == null) { break;}
+                    if (str.IndexOf("View(\"Index\")") == -1)
+                    {
+                        writer.WriteLine(str);
+                    }
+                    else
+                    {
+                        string s="\t\tModels."+AppName+"DataContext context = new Models."+AppName+"DataContext();\n" +
+                                 "\t\treturn View(context."+AppName+"s);";
+                        writer.WriteLine(s);
+                    }
                 }
             }
-            reader.Close();
-            writer.Close();
         }
         private void createAppViews(String AppName)
         {
@@ -115,89 +115,89 @@ namespace ToDoProtoType.Models
         private void addCreateView(string sourceFile, string destFile, string AppName)
         {
             List<string> columnNames = getColumnNames(AppName);
-            StreamReader reader = new StreamReader(sourceFile);
-            StreamWriter writer = new StreamWriter(destFile);
-            while (true)
+            using (StreamReader reader = new StreamReader(sourceFile))
+            using (StreamWriter writer = new StreamWriter(destFile))
             {
-                string str = reader.ReadLine();
-                if (str == null) { break; }
-                if (str.IndexOf("Dummy") == -1)
+                while (true)
                 {
-                    writer.WriteLine(str);
-                }
-                else
-                {
-                    string modstr = "";
-                    foreach (string s in columnNames)
+                    string str = reader.ReadLine();
+                    if (str == null) { break; }
+                    if (str.IndexOf("Dummy") == -1)
                     {
-                        modstr = modstr + "\n<div class=\"editor-label\">\n<%: Html.LabelFor(model => model." + s + ") %>\n </div>\n" +
-                                          " <div class=\"editor-field\">\n<%: Html.TextBoxFor(model => model." + s + ") %>\n<%: Html.ValidationMessageFor(model => model." + s + ") %>\n</div>\n";
+                        writer.WriteLine(str);
                     }
-                    writer.WriteLine(modstr);
+                    else
+                    {
+                        string modstr = "";
+                        foreach (string s in columnNames)
+                        {
+                            modstr = modstr + "\n<div class=\"editor-label\">\n<%: Html.LabelFor(model => model." + s + ") %>\n </div>\n" +
+                                              " <div class=\"editor-field\">\n<%: Html.TextBoxFor(model => model." + s + ") %>\n<%: Html.ValidationMessageFor(model => model." + s + ") %>\n</div>\n";
+                        }
+                        writer.WriteLine(modstr);
+                    }
                 }
             }
-            reader.Close();
-            writer.Close();
         }
         private void addColumnHeadingstoViews(string sourceFile, string destFile, string AppName)
         {
             List<string> columnNames = getColumnNames(AppName);
-            StreamReader reader = new StreamReader(sourceFile);
-            StreamWriter writer = new StreamWriter(destFile);
-            while (true)
+            using (StreamReader reader = new StreamReader(sourceFile))
+            using (StreamWriter writer = new StreamWriter(destFile))
             {
-                string str = reader.ReadLine();
-                if (str == null) { break;}
-                if (str.IndexOf("Field1") == -1)
+                while (true)
                 {
-                    writer.WriteLine(str);
-                }
-                else if(str.IndexOf("item.Field1") == -1)
-                {
-                    foreach (string s in columnNames)
+                    string str = reader.ReadLine();
+                    if (str == null) { break;}
+                    if (str.IndexOf("Field1") == -1)
                     {
-                        string modstr = str.Replace("Field1", s+"\n</th>\n<th>");
+                        writer.WriteLine(str);
+                    }
+                    else if(str.IndexOf("item.Field1") == -1)
+                    {
+                        foreach (string s in columnNames)
+                        {
+                            string modstr = str.Replace("Field1", s+"\n</th>\n<th>");
 
-                        writer.WriteLine(modstr);
+                            writer.WriteLine(modstr);
+                        }
+                    }
+                    else
+                    {
+                        writer.WriteLine(str);
                     }
                 }
-                else
-                {
-                    writer.WriteLine(str);
-                }
             }
-            reader.Close();
-            writer.Close();
         }
         private void addColumnValuestoViews(string sourceFile, string destFile, string AppName)
         {
             List<string> columnNames = getColumnNames(AppName);
-            StreamReader reader = new StreamReader(sourceFile);
-            StreamWriter writer = new StreamWriter(destFile);
-            while (true)
+            using (StreamReader reader = new StreamReader(sourceFile))
+            using (StreamWriter writer = new StreamWriter(destFile))
             {
-                string str = reader.ReadLine();
-                if (str == null) { break; }
-                if (str.IndexOf("Field1") == -1)
+                while (true)
                 {
-                    writer.WriteLine(str);
-                }
-                else if (str.IndexOf("item.Field1") != -1)
-                {
-                    foreach (string s in columnNames)
+                    string str = reader.ReadLine();
+                    if (str == null) { break; }
+                    if (str.IndexOf("Field1") == -1)
                     {
-                        string modstr = str.Replace("Field1", s);
-                        writer.WriteLine(modstr);
-                        writer.WriteLine("\n</td>\n<td>");
+                        writer.WriteLine(str);
+                    }
+                    else if (str.IndexOf("item.Field1") != -1)
+                    {
+                        foreach (string s in columnNames)
+                        {
+                            string modstr = str.Replace("Field1", s);
+                            writer.WriteLine(modstr);
+                            writer.WriteLine("\n</td>\n<td>");
+                        }
+                    }
+                    else
+                    {
+                        writer.WriteLine(str);
                     }
                 }
-                else
-                {
-                    writer.WriteLine(str);
-                }
             }
-            reader.Close();
-            writer.Close();
         }
         private void createAppDBML(string AppName)
         {
@@ -215,27 +215,27 @@ namespace ToDoProtoType.Models
         private void addColumnstoDBML(string sourceFile, string destFile, string AppName)
         {
             List<string> columnNames = getColumnNames(AppName);
-            StreamReader reader = new StreamReader(sourceFile);
-            StreamWriter writer = new StreamWriter(destFile);
-            while (true)
+            using (StreamReader reader = new StreamReader(sourceFile))
+            using (StreamWriter writer = new StreamWriter(destFile))
             {
-                string str = reader.ReadLine();
-                if (str == null) { break; }
-                if (str.IndexOf("Field1") == -1)
+                while (true)
                 {
-                    writer.WriteLine(str);
-                }
-                else
-                {
-                    foreach (string s in columnNames)
+                    string str = reader.ReadLine();
+                    if (str == null) { break; }
+                    if (str.IndexOf("Field1") == -1)
                     {
-                        string modstr = str.Replace("Field1", s);
-                        writer.WriteLine(modstr);
+                        writer.WriteLine(str);
+                    }
+                    else
+                    {
+                        foreach (string s in columnNames)
+                        {
+                            string modstr = str.Replace("Field1", s);
+                            writer.WriteLine(modstr);
+                        }
                     }
                 }
             }
-            reader.Close();
-            writer.Close();
         }
         private static string combineWithinBase(string basePath, string relativePath)
         {
@@ -253,24 +253,24 @@ namespace ToDoProtoType.Models
         }
         private void replaceDummyInFiles(string sourceFile, string destFile, string AppName)
         {
-            StreamReader reader = new StreamReader(sourceFile);            
-            StreamWriter writer = new StreamWriter(destFile);
-            while (true)
+            using (StreamReader reader = new StreamReader(sourceFile))
+            using (StreamWriter writer = new StreamWriter(destFile))
             {
-                string str = reader.ReadLine();
-                if (str == null) { break; }
-                if (str.IndexOf("Template") == -1)
+                while (true)
                 {
-                    writer.WriteLine(str);
-                }
-                else
-                {           
-                    string modstr = str.Replace("Template", AppName);
-                    writer.WriteLine(modstr);
+                    string str = reader.ReadLine();
+                    if (str == null) { break; }
+                    if (str.IndexOf("Template") == -1)
+                    {
+                        writer.WriteLine(str);
+                    }
+                    else
+                    {           
+                        string modstr = str.Replace("Template", AppName);
+                        writer.WriteLine(modstr);
+                    }
                 }
             }
-            reader.Close();            
-            writer.Close();
         }
     }
 }

@@ -11,6 +11,7 @@
 <% using (Html.BeginForm()) { %>
 <label for="AppName">Application name</label>
 <%: Html.TextBox("AppName") %>
+<%: Html.ValidationMessage("AppName") %>
 <input type="submit" value="Create" />
 <% } %>
 </body>
