@@ -1,10 +1,10 @@
 #!/usr/bin/env bash
 # Serves the site with fastcgi-mono-server4 behind nginx on 127.0.0.1.
-# Usage: ./start.sh [SITE_DIR] [PORT]   (defaults: 003_ToDoProtoType/src, $PORT or 8080)
+# Usage: ./start.sh [SITE_DIR] [PORT]   (defaults: ToDoProtoType, $PORT or 8080)
 # It runs until its process id is killed, and then stops both servers.
 set -e
 root=$(cd "$(dirname "$0")" && pwd)
-src=$root/003_ToDoProtoType/src
+src=$root/ToDoProtoType
 site=$(cd "${1:-$src}" && pwd)
 port=${2:-${PORT:-8080}}
 dll=$src/bin/ToDoProtoType.dll

@@ -20,7 +20,7 @@ namespace ToDoProtoType.Tests
         {
             string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
             Site = Path.Combine(Path.GetTempPath(), "todo-site-" + Guid.NewGuid().ToString("N"));
-            Run("cp", "-a", Path.Combine(root, "003_ToDoProtoType/src"), Site);
+            Run("cp", "-a", Path.Combine(root, "ToDoProtoType"), Site);
             File.Delete(Path.Combine(Site, "App_Data/ToDoApplications.sdf"));
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
