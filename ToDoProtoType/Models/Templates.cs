@@ -13,8 +13,8 @@ namespace ToDoProtoType.Models
         public List<string> getTemplateList()
         {
             List<string> templates = new List<string>();
-            string path3 = System.Web.HttpContext.Current.Server.MapPath("~/App_Data");
-            DirectoryInfo dir = new DirectoryInfo(path3);
+            string appDataPath = System.Web.HttpContext.Current.Server.MapPath("~/App_Data");
+            DirectoryInfo dir = new DirectoryInfo(appDataPath);
             FileInfo[] files = dir.GetFiles("*.xml");
             foreach (FileInfo file in files)
             {
@@ -31,13 +31,13 @@ namespace ToDoProtoType.Models
         private List<string> getColumnNames(string AppName)
         {
             List<string> columnNames=new List<string>();
-            string path3 = combineWithinBase(System.Web.HttpContext.Current.Server.MapPath("~/App_Data"), AppName + ".xml");
-            XDocument xmldoc = XDocument.Load(@path3);
-            var rows = from chr in xmldoc.Elements("todo").Descendants() select chr;
-            foreach (var row in rows)
+            string templatePath = combineWithinBase(System.Web.HttpContext.Current.Server.MapPath("~/App_Data"), AppName + ".xml");
+            XDocument xmldoc = XDocument.Load(templatePath);
+            var columns = from element in xmldoc.Elements("todo").Descendants() select element;
+            foreach (var column in columns)
             {
-                Console.WriteLine(row.Value);
-                columnNames.Add(row.Value);
+                Console.WriteLine(column.Value);
+                columnNames.Add(column.Value);
             }
             return columnNames;
         }
@@ -49,10 +49,10 @@ namespace ToDoProtoType.Models
             createAppDBML(AppName);
         }
         private void createAppController( string AppName ){
-            string empPath = System.Web.HttpContext.Current.Server.MapPath("~/Controllers/");
-			string filename=Path.Combine(empPath,"TemplateController.cs");
-			string tempfilename=empPath+"TempController.cs";
-			string controllername=combineWithinBase(empPath, AppName+"Controller.cs");
+            string controllersPath = System.Web.HttpContext.Current.Server.MapPath("~/Controllers/");
+			string filename=Path.Combine(controllersPath,"TemplateController.cs");
+			string tempfilename=controllersPath+"TempController.cs";
+			string controllername=combineWithinBase(controllersPath, AppName+"Controller.cs");
 			replaceDummyInFiles(filename,tempfilename,AppName);
 			addCodeForIndex(tempfilename,controllername,AppName);	
 			
@@ -82,20 +82,20 @@ namespace ToDoProtoType.Models
         }
         private void createAppViews(String AppName)
         {
-            string empPath = System.Web.HttpContext.Current.Server.MapPath("~/Views/");
-            string newEmpPath = combineWithinBase(empPath, AppName).TrimEnd(Path.DirectorySeparatorChar) + @"\";
-            if (!System.IO.Directory.Exists(newEmpPath))
+            string viewsPath = System.Web.HttpContext.Current.Server.MapPath("~/Views/");
+            string appViewsPath = combineWithinBase(viewsPath, AppName).TrimEnd(Path.DirectorySeparatorChar) + @"\";
+            if (!System.IO.Directory.Exists(appViewsPath))
             {
-                System.IO.Directory.CreateDirectory(newEmpPath);
+                System.IO.Directory.CreateDirectory(appViewsPath);
             }
-            string[] files = System.IO.Directory.GetFiles(empPath+@"Template\");
+            string[] files = System.IO.Directory.GetFiles(viewsPath+@"Template\");
             foreach (string file in files)
             {
                 if(System.IO.Path.GetFileName(file) == "Index.aspx")
                 {
-                    string tempFileName1 = System.IO.Path.Combine(newEmpPath, "Temp1" + System.IO.Path.GetFileName(file));
-                    string tempFileName2 = System.IO.Path.Combine(newEmpPath, "Temp2" + System.IO.Path.GetFileName(file));
-                    string filename = System.IO.Path.Combine(newEmpPath, System.IO.Path.GetFileName(file));
+                    string tempFileName1 = System.IO.Path.Combine(appViewsPath, "Temp1" + System.IO.Path.GetFileName(file));
+                    string tempFileName2 = System.IO.Path.Combine(appViewsPath, "Temp2" + System.IO.Path.GetFileName(file));
+                    string filename = System.IO.Path.Combine(appViewsPath, System.IO.Path.GetFileName(file));
                     replaceDummyInFiles(file, tempFileName1, AppName);
                     addColumnHeadingstoViews(tempFileName1, tempFileName2, AppName);
                     addColumnValuestoViews(tempFileName2, filename, AppName);
@@ -104,8 +104,8 @@ namespace ToDoProtoType.Models
                 }
                 else if (System.IO.Path.GetFileName(file) == "Create.aspx")
                 {
-                    string tempFileName1 = System.IO.Path.Combine(newEmpPath, "Temp1" + System.IO.Path.GetFileName(file));
-                    string filename = System.IO.Path.Combine(newEmpPath, System.IO.Path.GetFileName(file));
+                    string tempFileName1 = System.IO.Path.Combine(appViewsPath, "Temp1" + System.IO.Path.GetFileName(file));
+                    string filename = System.IO.Path.Combine(appViewsPath, System.IO.Path.GetFileName(file));
                     addCreateView(file, tempFileName1, AppName);
                     replaceDummyInFiles(tempFileName1, filename, AppName);
                     File.Delete(tempFileName1);
@@ -201,12 +201,12 @@ namespace ToDoProtoType.Models
         }
         private void createAppDBML(string AppName)
         {
-            string empPath = System.Web.HttpContext.Current.Server.MapPath("~/Models/");
-            string filename = Path.Combine(empPath, "Template.dbml");
-            string tempfilename = Path.Combine(empPath, "Temp.dbml");
-            string dbmlpath = combineWithinBase(empPath, AppName + ".dbml");
-            string layoutfile = Path.Combine(empPath, "Template.dbml.layout");
-            string newlayoutfile = combineWithinBase(empPath, AppName + ".dbml.layout");
+            string modelsPath = System.Web.HttpContext.Current.Server.MapPath("~/Models/");
+            string filename = Path.Combine(modelsPath, "Template.dbml");
+            string tempfilename = Path.Combine(modelsPath, "Temp.dbml");
+            string dbmlpath = combineWithinBase(modelsPath, AppName + ".dbml");
+            string layoutfile = Path.Combine(modelsPath, "Template.dbml.layout");
+            string newlayoutfile = combineWithinBase(modelsPath, AppName + ".dbml.layout");
             replaceDummyInFiles(filename, tempfilename, AppName);
             addColumnstoDBML(tempfilename, dbmlpath, AppName);
             replaceDummyInFiles(layoutfile, newlayoutfile, AppName);
